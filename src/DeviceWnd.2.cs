@@ -860,7 +860,7 @@ namespace FL593
             if (LogEnableChk.Checked)
             {
                 FileExistsChoice fec = new FileExistsChoice();
-                if (fec.CheckFile(LogFile.Text) == FileExistsChoice.FileActionEnum.NoFileAction)
+                if (fec.CheckFile(LogFile.Text) == FileExistsChoice.FileActionEnum.FileCancel)
                 {
                     LogEnableChk.Checked = false;
                     return;
@@ -909,6 +909,7 @@ namespace FL593
                 return;
             LogFldList.Items.RemoveAt(idx);
             LogFldList.Items.Insert(--idx, lvi);
+            LogFldList_ItemChecked(null, null);
         }
 
         private void LogDnBtn_Click(object sender, EventArgs e)
@@ -921,6 +922,7 @@ namespace FL593
                 return;
             LogFldList.Items.RemoveAt(idx);
             LogFldList.Items.Insert(++idx, lvi);
+            LogFldList_ItemChecked(null, null);
         }
 
         private void LogFldList_ItemChecked(object sender, ItemCheckedEventArgs e)

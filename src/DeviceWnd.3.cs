@@ -15,14 +15,6 @@ namespace FL593
 {
     public partial class DeviceWnd : Form
     {
-        /// <summary>
-        /// Records where a value came from: None for the resets before a mode or tracking change,
-        /// Graphic for the window's own controls, and File or Device for values applied from a
-        /// profile.
-        /// </summary>
-        protected enum DataSourceEnum { None, File, Device, Graphic } ;
-
-
         private void OpLim2Sld_Scroll(object sender, EventArgs e) {
             // The value is divided by the span and then Minimum is added. With Minimum 0, Maximum
             // 100 and Value 50, ans is 0.5 and Limit2 becomes half of Lim2Max.

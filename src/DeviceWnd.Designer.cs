@@ -2575,16 +2575,6 @@ namespace FL593
         private SimpleStatus OpLim1Mon;
 
         /// <summary>
-        /// Stored maximum for channel 1 setting
-        /// </summary>
-        private double Set1Max;
-
-        /// <summary>
-        /// Stored maximum for channel 1 limit
-        /// </summary>
-        private double Lim1Max;
-
-        /// <summary>
         /// Fine setting text box for the channel 2 setting
         /// </summary>
         private System.Windows.Forms.TextBox OpSet2Text;
@@ -2673,16 +2663,6 @@ namespace FL593
         /// Simple monitor to show chanenl 2 limit setting 
         /// </summary>
         private SimpleStatus OpLim2Mon;
-
-        /// <summary>
-        /// Stored maximum for channel 2 setting
-        /// </summary>
-        private double Set2Max;
-
-        /// <summary>
-        /// Stored maximum for channel 2 limit
-        /// </summary>
-        private double Lim2Max;
 
         /// <summary>
         /// Button to save current settings
