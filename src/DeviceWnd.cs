@@ -547,11 +547,11 @@ namespace FL593
 			}
 			set {
 				if (IsClosing) { return; }
-				m_Rpd1 = value;
 				if (Rpd1Src != DataSourceEnum.Device)
 				{
 					Dev.Channel1.Rpd = value;
 				}
+				m_Rpd1 = value;
 				if (Rpd1Src != DataSourceEnum.Graphic)
 				{
 					OpRpd1.Text = m_Rpd1.ToString();
@@ -741,11 +741,11 @@ namespace FL593
 			}
 			set {
 				if (IsClosing) { return; }
-				m_Rpd2 = value;
 				if (Rpd2Src != DataSourceEnum.Device)
 				{
-					Dev.Channel2.Rpd = m_Rpd2;
+					Dev.Channel2.Rpd = value;
 				}
+				m_Rpd2 = value;
 				if (Rpd2Src != DataSourceEnum.Graphic)
 				{
 					OpRpd2.Text = m_Rpd2.ToString();
