@@ -8,11 +8,6 @@ namespace FL593.Tests
 {
     public class LogTests
     {
-        private static string TempFile(string ext)
-        {
-            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ext);
-        }
-
         private static string[] Lines(string path)
         {
             return File.ReadAllText(path).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
@@ -21,7 +16,7 @@ namespace FL593.Tests
         [Fact]
         public void LoggingWritesAHeaderThenTabSeparatedRecords()
         {
-            string path = TempFile(".txt");
+            string path = Unit.TempFile(".txt");
             using (Unit u = new Unit())
             {
                 u.ShowTab("DataLogTab");
@@ -49,7 +44,7 @@ namespace FL593.Tests
         [Fact]
         public void ExistingLogFileIsOverwrittenAppendedOrLeftAlone()
         {
-            string path = TempFile(".txt");
+            string path = Unit.TempFile(".txt");
             using (Unit u = new Unit())
             {
                 u.ShowTab("DataLogTab");
@@ -87,7 +82,7 @@ namespace FL593.Tests
         [Fact]
         public void LogFileChosenIsRememberedForTheNextStart()
         {
-            string path = TempFile(".txt");
+            string path = Unit.TempFile(".txt");
             string before = new AppSettings().LogPath;
             using (Unit u = new Unit())
             {
@@ -158,7 +153,7 @@ namespace FL593.Tests
         [Fact]
         public void LoggingConfigurationIsSavedAndLoaded()
         {
-            string path = TempFile(".logcnf");
+            string path = Unit.TempFile(".logcnf");
             using (Unit u = new Unit())
             {
                 u.ShowTab("DataLogTab");
@@ -188,7 +183,7 @@ namespace FL593.Tests
         [Fact]
         public void LoggingConfigurationsBreakingARuleAreRefused()
         {
-            string path = TempFile(".logcnf");
+            string path = Unit.TempFile(".logcnf");
             LogConfigFile cfg = new LogConfigFile();
             cfg.ResetToDefault();
             Assert.True(cfg.Save(path));

@@ -7,15 +7,10 @@ namespace FL593.Tests
 {
     public class ProfileTests
     {
-        private static string TempFile(string ext)
-        {
-            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ext);
-        }
-
         [Fact]
         public void ProfileFileIsSavedAndLoadedThroughTheTransferDialog()
         {
-            string path = TempFile(".devcnf");
+            string path = Unit.TempFile(".devcnf");
             using (Unit u = new Unit())
             {
                 u.Type("OpLim1Text", "100");
@@ -144,7 +139,7 @@ namespace FL593.Tests
         [Fact]
         public void ParallelProfileRoundTripsWithHalfRangeLimits()
         {
-            string path = TempFile(".devcnf");
+            string path = Unit.TempFile(".devcnf");
             DevConfigFile cfg = new DevConfigFile();
             cfg.Serial = "SIM-0001";
             cfg.DevName = "Bench A";
@@ -170,7 +165,7 @@ namespace FL593.Tests
         [Fact]
         public void ProfileFilesBreakingARuleAreRefused()
         {
-            string path = TempFile(".devcnf");
+            string path = Unit.TempFile(".devcnf");
             DevConfigFile cfg = new DevConfigFile();
             cfg.Rpd1 = 1;
             cfg.Rpd2 = 1;
