@@ -232,9 +232,11 @@ namespace FL593
             }
             IoTimer.Enabled = false;
             IsClosing = true;
-            Close();
             if (wasClosing)
+            {
+                Close();
                 return;
+            }
             if ((Dev.LastWin32Error == HResultDeviceNotConnected) || (Dev.LastWin32Error == HResultGenFailure) || (Dev.LastWin32Error == HResultBusy))
                 MessageBox.Show("The device has been disconnected from the computer.  The device's window will now close.", "Device IO Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             else if (Pkt.EndCode == DeviceTimeoutEndCode)
@@ -251,6 +253,7 @@ namespace FL593
                     "please contact Corvalis Optics for technical support.";
                 MessageBox.Show(warnstr, "Device IO Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+            Close();
 
         }
 

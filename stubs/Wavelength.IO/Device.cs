@@ -165,6 +165,11 @@ namespace Wavelength.IO
             {
                 return EndNotInCalMode;
             }
+            if ((code == OpTrack) && m_CalMode)
+            {
+                // The input configuration of either profile stays as it is in calibration mode.
+                return EndUnsafe;
+            }
             if ((op == 5) || (code == OpMode) || (code == OpTrack) || (code == OpEnable))
             {
                 if ((data != "0") && (data != "1")) { return EndBadData; }

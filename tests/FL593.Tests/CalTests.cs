@@ -112,5 +112,26 @@ namespace FL593.Tests
                 Assert.Equal("0", u.Get<TextBox>("CalPmon2B").Text);
             }
         }
+
+        [Fact]
+        public void ParallelInCalibrationModeIsRefusedWithTheWindowKept()
+        {
+            using (Unit u = InServiceMode())
+            {
+                using (new Dialogs().On("Calibration Mode", Login(Password)))
+                {
+                    u.Get<CheckBox>("CalEnable").Checked = true;
+                }
+                u.Tick();
+                Dialogs d = new Dialogs();
+                using (d)
+                {
+                    u.Click("OpParaRad");
+                }
+                Assert.Equal(new[] { "Calibration Mode" }, d.Captions);
+                Assert.False(u.Wnd.IsDisposed);
+                Assert.False(u.Dev.Tracking);
+            }
+        }
     }
 }

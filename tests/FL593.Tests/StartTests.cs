@@ -108,13 +108,19 @@ namespace FL593.Tests
         {
             using (Unit u = new Unit())
             {
-                Dialogs d = new Dialogs();
+                bool openWhenAsked = false;
+                Dialogs d = new Dialogs().On("Device IO Error", f =>
+                {
+                    openWhenAsked = !u.Wnd.IsDisposed;
+                    f.Close();
+                });
                 using (d)
                 {
                     u.Dev.Close();
                     u.Tick();
                 }
                 Assert.Equal(new[] { "Device IO Error" }, d.Captions);
+                Assert.True(openWhenAsked);
                 Assert.True(u.Wnd.IsDisposed);
             }
         }
