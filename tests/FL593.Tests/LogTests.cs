@@ -13,6 +13,14 @@ namespace FL593.Tests
             return File.ReadAllText(path).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
         }
 
+        // Under Mono the keys of one registry path share a handle, which any AppSettings closes
+        // when it is finalized: earlier ones are finalized before the next one is used.
+        private static void FinalizeEarlierSettings()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
         [Fact]
         public void LoggingWritesAHeaderThenTabSeparatedRecords()
         {
@@ -84,6 +92,7 @@ namespace FL593.Tests
         {
             string path = Unit.TempFile(".txt");
             string before = new AppSettings().LogPath;
+            FinalizeEarlierSettings();
             using (Unit u = new Unit())
             {
                 u.ShowTab("DataLogTab");
@@ -93,10 +102,12 @@ namespace FL593.Tests
                 }
                 Assert.Equal(path, u.Get<Label>("LogFile").Text);
             }
+            FinalizeEarlierSettings();
             using (Unit u = new Unit())
             {
                 Assert.Equal(path, u.Get<Label>("LogFile").Text);
             }
+            FinalizeEarlierSettings();
             new AppSettings().LogPath = before;
         }
 
