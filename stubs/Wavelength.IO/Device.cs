@@ -165,9 +165,9 @@ namespace Wavelength.IO
             {
                 return EndNotInCalMode;
             }
-            if ((code == OpTrack) && m_CalMode)
+            if ((op == OpTrack) && m_CalMode)
             {
-                // The input configuration of either profile stays as it is in calibration mode.
+                // The operating profile's input configuration stays as it is in calibration mode.
                 return EndUnsafe;
             }
             if ((op == 5) || (code == OpMode) || (code == OpTrack) || (code == OpEnable))

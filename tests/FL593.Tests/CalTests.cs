@@ -114,7 +114,7 @@ namespace FL593.Tests
         }
 
         [Fact]
-        public void ParallelInCalibrationModeIsRefusedWithTheWindowKept()
+        public void SaveToDeviceInCalibrationModeKeepsTheWindowAndSavesThePowerUpProfile()
         {
             using (Unit u = InServiceMode())
             {
@@ -123,14 +123,16 @@ namespace FL593.Tests
                     u.Get<CheckBox>("CalEnable").Checked = true;
                 }
                 u.Tick();
-                Dialogs d = new Dialogs();
+                u.ShowTab("OperateTab");
+                u.Type("OpLim1Text", "40");
+                Dialogs d = new Dialogs().On("Transfer Profile", Dialogs.Pick("ToDevRad"));
                 using (d)
                 {
-                    u.Click("OpParaRad");
+                    u.Get<Button>("OpSaveBtn").PerformClick();
                 }
-                Assert.Equal(new[] { "Calibration Mode" }, d.Captions);
+                Assert.Equal(new[] { "Transfer Profile", "Calibration Mode", "Calibration Mode" }, d.Captions);
                 Assert.False(u.Wnd.IsDisposed);
-                Assert.False(u.Dev.Tracking);
+                Assert.Equal("40", u.Get<TextBox>("PuLimit1").Text);
             }
         }
     }
