@@ -27,16 +27,22 @@ namespace FL593.Tests
             return u;
         }
 
+        private static Unit InCalibrationMode()
+        {
+            Unit u = InServiceMode();
+            using (new Dialogs().On("Calibration Mode", Login(Password)))
+            {
+                u.Get<CheckBox>("CalEnable").Checked = true;
+            }
+            return u;
+        }
+
         [Fact]
         public void CalibrationIsEnteredWithThePasswordSavedAndLeft()
         {
-            using (Unit u = InServiceMode())
+            using (Unit u = InCalibrationMode())
             {
                 Assert.Contains(u.Get<TabPage>("CalTab"), u.Get<TabControl>("UITabs").TabPages.Cast<TabPage>());
-                using (new Dialogs().On("Calibration Mode", Login(Password)))
-                {
-                    u.Get<CheckBox>("CalEnable").Checked = true;
-                }
                 Assert.True(u.Get<Button>("CalSave").Enabled);
                 u.Tick();
                 Assert.Equal("Calibration Mode", u.Status("FldCalmode"));
@@ -86,12 +92,8 @@ namespace FL593.Tests
         [Fact]
         public void CalibrationValuesAreRangeCheckedAndCancelReloadsThem()
         {
-            using (Unit u = InServiceMode())
+            using (Unit u = InCalibrationMode())
             {
-                using (new Dialogs().On("Calibration Mode", Login(Password)))
-                {
-                    u.Get<CheckBox>("CalEnable").Checked = true;
-                }
                 Dialogs d = new Dialogs();
                 using (d)
                 {
@@ -116,12 +118,8 @@ namespace FL593.Tests
         [Fact]
         public void SaveToDeviceInCalibrationModeKeepsTheWindowAndSavesThePowerUpProfile()
         {
-            using (Unit u = InServiceMode())
+            using (Unit u = InCalibrationMode())
             {
-                using (new Dialogs().On("Calibration Mode", Login(Password)))
-                {
-                    u.Get<CheckBox>("CalEnable").Checked = true;
-                }
                 u.Tick();
                 u.ShowTab("OperateTab");
                 u.Type("OpLim1Text", "40");
