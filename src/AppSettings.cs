@@ -30,7 +30,7 @@ namespace FL593
 
             DefaultLogPath = string.Format(@"{0}\log.txt",
                 System.Environment.GetFolderPath(Environment.SpecialFolder.Personal));
-            AppPath = System.Environment.CurrentDirectory;
+            AppPath = System.Windows.Forms.Application.StartupPath;
         }
 
         ~AppSettings()

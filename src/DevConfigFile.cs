@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
@@ -643,7 +644,7 @@ namespace FL593
         protected bool CvtToNum(string Org, ref double Result, string fld)
         {
             // try and convert and report the result
-            if (!double.TryParse(Org, out Result))
+            if (!double.TryParse(Org, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out Result))
             {
                 // tell the user
                 MessageBox.Show(string.Format("The value in the configuration file for the {0} parameter was not a value numeric quantity.  Try using a different file or contact Lumicor Labs for further assistance.", fld),
@@ -870,10 +871,10 @@ namespace FL593
             // create channel 1 params
             Temp = this.CreateChan(DT, "1");
             Temp.AppendChild(this.CreateParam(DT, "desc", Chan1Name));
-            Temp.AppendChild(this.CreateParam(DT, "rpd", Rpd1.ToString()));
+            Temp.AppendChild(this.CreateParam(DT, "rpd", Rpd1.ToString(CultureInfo.InvariantCulture)));
             Temp.AppendChild(this.CreateParam(DT, "mode", (CPMode1 ? "power" : "current")));
-            Temp.AppendChild(this.CreateParam(DT, "set", Set1.ToString()));
-            Temp.AppendChild(this.CreateParam(DT, "limit", Limit1.ToString()));
+            Temp.AppendChild(this.CreateParam(DT, "set", Set1.ToString(CultureInfo.InvariantCulture)));
+            Temp.AppendChild(this.CreateParam(DT, "limit", Limit1.ToString(CultureInfo.InvariantCulture)));
 
             DevClass.AppendChild(Temp);
 
@@ -883,10 +884,10 @@ namespace FL593
                 // create channel 2 params
                 Temp = this.CreateChan(DT, "2");
                 Temp.AppendChild(this.CreateParam(DT, "desc", Chan2Name));
-                Temp.AppendChild(this.CreateParam(DT, "rpd", Rpd2.ToString()));
+                Temp.AppendChild(this.CreateParam(DT, "rpd", Rpd2.ToString(CultureInfo.InvariantCulture)));
                 Temp.AppendChild(this.CreateParam(DT, "mode", (CPMode2 ? "power" : "current")));
-                Temp.AppendChild(this.CreateParam(DT, "set", Set2.ToString()));
-                Temp.AppendChild(this.CreateParam(DT, "limit", Limit2.ToString()));
+                Temp.AppendChild(this.CreateParam(DT, "set", Set2.ToString(CultureInfo.InvariantCulture)));
+                Temp.AppendChild(this.CreateParam(DT, "limit", Limit2.ToString(CultureInfo.InvariantCulture)));
 
                 DevClass.AppendChild(Temp);
             }

@@ -396,9 +396,9 @@ namespace FL593
                 if (CPMode1)
                 {
                     double maxSp = 1000 / tmp;
+                    maxSpExp = 1000 / Set1;
                     if (Set1 <= maxSp)
                     {
-                        maxSpExp = 1000 / Set1;
                         MinIsExpZero = false;
                     }
                 }
@@ -464,9 +464,9 @@ namespace FL593
                 if (CPMode2)
                 {
                     double maxSp = 1000 / tmp;
+                    maxSpExp = 1000 / Set2;
                     if (Set2 <= maxSp)
                     {
-                        maxSpExp = 1000 / Set2;
                         MinIsExpZero = false;
                     }
                 }
@@ -613,7 +613,7 @@ namespace FL593
                         break;
                 }
             }
-            return hdrstr.Substring(1);
+            return (hdrstr.Length > 0) ? hdrstr.Substring(1) : hdrstr;
         }
         protected string LogMakeRecord()
         {
@@ -680,7 +680,7 @@ namespace FL593
                         break;
                 }
             }
-            return recstr.Substring(1);
+            return (recstr.Length > 0) ? recstr.Substring(1) : recstr;
 
         }
         protected bool LogWrite(string rec)
@@ -827,7 +827,7 @@ namespace FL593
                     LogCadence_Leave(null, null);
                     break;
                 case (Keys.Escape):
-                    LogCadence.ResetText();
+                    LogCadence.Text = LogConfig.Cadence.ToString();
                     break;
             }
         }

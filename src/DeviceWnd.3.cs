@@ -242,6 +242,7 @@ namespace FL593
                     msg+= "completed the configuration will be restored.  Do you wish to continue with the save operation?";
                     DialogResult ans = MessageBox.Show(msg, "Configuration Change Required", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (ans == DialogResult.No) {
+                        dispxfer.Dispose();
                         return;
                     }
                 }

@@ -532,8 +532,8 @@ namespace FL593
 				}
 				StatusInfo.CPMode1 = value;
 				OpLim1Mon.Visible = !value;
-				OpUIEnableRpd();
 				m_CPMode1 = value;
+				OpUIEnableRpd();
 				OpUIScalingChan1();
 			}
 		}
@@ -726,8 +726,8 @@ namespace FL593
 				}
 				StatusInfo.CPMode2 = value;
 				OpLim2Mon.Visible = !value;
-				OpUIEnableRpd();
 				m_CPMode2 = value;
+				OpUIEnableRpd();
 				OpUIScalingChan2();
 			}
 		}

@@ -312,7 +312,7 @@ public bool CheckBool(char c, string opName)
 public double CheckNum(string s, string opName)
 {
     double num;
-    if (double.TryParse(s, out num)) { return num; }
+    if (double.TryParse(s, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out num)) { return num; }
     else
     {
         string msg = string.Format("The numeric value received from the device ({0}) was not valid for the {1} command.  Please contact Northwind Instruments for further assistance.", s, opName);

@@ -20,6 +20,7 @@ Description:    <Object that wraps a channel for a FL controller, containing
 #region Imports
 
 using System;
+using System.Globalization;
 using Wavelength.IO;
 
 #endregion
@@ -125,7 +126,7 @@ public double Setpoint
     }
     set
     {
-        Dev.QueryDev(Dev.CmdByProfile((uint)ChanCmdEnum.ChanSet), ChanNum, Packet.OpTypeEnum.Write, value.ToString());
+        Dev.QueryDev(Dev.CmdByProfile((uint)ChanCmdEnum.ChanSet), ChanNum, Packet.OpTypeEnum.Write, value.ToString(CultureInfo.InvariantCulture));
     }
 }
 
@@ -145,7 +146,7 @@ public double Limit
     }
     set
     {
-        Dev.QueryDev(Dev.CmdByProfile((uint)ChanCmdEnum.ChanLimit), ChanNum, Packet.OpTypeEnum.Write, value.ToString());
+        Dev.QueryDev(Dev.CmdByProfile((uint)ChanCmdEnum.ChanLimit), ChanNum, Packet.OpTypeEnum.Write, value.ToString(CultureInfo.InvariantCulture));
     }
 }
 
@@ -219,7 +220,7 @@ public double Rpd
     }
     set
     {
-        Dev.QueryDev((uint)ChanCmdEnum.ChanRpd, ChanNum, Packet.OpTypeEnum.Write, value.ToString());
+        Dev.QueryDev((uint)ChanCmdEnum.ChanRpd, ChanNum, Packet.OpTypeEnum.Write, value.ToString(CultureInfo.InvariantCulture));
     }
 }
 
@@ -242,7 +243,7 @@ public double SetB
     }
     set
     {
-        Dev.QueryDev((uint)ChanCmdEnum.ChanSetB, ChanNum, Packet.OpTypeEnum.Write, value.ToString());
+        Dev.QueryDev((uint)ChanCmdEnum.ChanSetB, ChanNum, Packet.OpTypeEnum.Write, value.ToString(CultureInfo.InvariantCulture));
     }
 }
 
@@ -261,7 +262,7 @@ public double SetM
     }
     set
     {
-        Dev.QueryDev((uint)ChanCmdEnum.ChanSetM, ChanNum, Packet.OpTypeEnum.Write, value.ToString());
+        Dev.QueryDev((uint)ChanCmdEnum.ChanSetM, ChanNum, Packet.OpTypeEnum.Write, value.ToString(CultureInfo.InvariantCulture));
     }
 }
 
@@ -280,7 +281,7 @@ public double LimB
     }
     set
     {
-        Dev.QueryDev((uint)ChanCmdEnum.ChanLimitB, ChanNum, Packet.OpTypeEnum.Write, value.ToString());
+        Dev.QueryDev((uint)ChanCmdEnum.ChanLimitB, ChanNum, Packet.OpTypeEnum.Write, value.ToString(CultureInfo.InvariantCulture));
     }
 }
 
@@ -299,7 +300,7 @@ public double LimM
     }
     set
     {
-        Dev.QueryDev((uint)ChanCmdEnum.ChanLimitM, ChanNum, Packet.OpTypeEnum.Write, value.ToString());
+        Dev.QueryDev((uint)ChanCmdEnum.ChanLimitM, ChanNum, Packet.OpTypeEnum.Write, value.ToString(CultureInfo.InvariantCulture));
     }
 }
 
@@ -318,7 +319,7 @@ public double ImonB
     }
     set
     {
-        Dev.QueryDev((uint)ChanCmdEnum.ChanImonB, ChanNum, Packet.OpTypeEnum.Write, value.ToString());
+        Dev.QueryDev((uint)ChanCmdEnum.ChanImonB, ChanNum, Packet.OpTypeEnum.Write, value.ToString(CultureInfo.InvariantCulture));
     }
 }
 
@@ -337,7 +338,7 @@ public double ImonM
     }
     set
     {
-        Dev.QueryDev((uint)ChanCmdEnum.ChanImonM, ChanNum, Packet.OpTypeEnum.Write, value.ToString());
+        Dev.QueryDev((uint)ChanCmdEnum.ChanImonM, ChanNum, Packet.OpTypeEnum.Write, value.ToString(CultureInfo.InvariantCulture));
     }
 }
 
@@ -356,7 +357,7 @@ public double PmonB
     }
     set
     {
-        Dev.QueryDev((uint)ChanCmdEnum.ChanPmonB, ChanNum, Packet.OpTypeEnum.Write, value.ToString());
+        Dev.QueryDev((uint)ChanCmdEnum.ChanPmonB, ChanNum, Packet.OpTypeEnum.Write, value.ToString(CultureInfo.InvariantCulture));
     }
 }
 
@@ -375,7 +376,7 @@ public double PmonM
     }
     set
     {
-        Dev.QueryDev((uint)ChanCmdEnum.ChanPmonM, ChanNum, Packet.OpTypeEnum.Write, value.ToString());
+        Dev.QueryDev((uint)ChanCmdEnum.ChanPmonM, ChanNum, Packet.OpTypeEnum.Write, value.ToString(CultureInfo.InvariantCulture));
     }
 }
 

@@ -2,7 +2,7 @@
  * Asks the user what to do with a log file that already exists and reports the answer as a
  * FileActionEnum. CheckFile presets Append and returns it at once when no file is at the path.
  * Otherwise it shows the modal form, where the radio and cancel handlers overwrite FileAction, and
- * returns that value once the dialog closes.
+ * returns that value once the dialog closes with OK; closed any other way, it returns FileCancel.
  */
 namespace FL593
 {
@@ -31,7 +31,10 @@ namespace FL593
 						{
 								return this.FileAction;
 						}
-						base.ShowDialog();
+						if (base.ShowDialog() != DialogResult.OK)
+						{
+								this.FileAction = FileActionEnum.FileCancel;
+						}
 						// The form is disposed here, so an instance can show its dialog only once.
 						base.Dispose();
 						return this.FileAction;

@@ -260,21 +260,23 @@ namespace FL593
 		protected bool IoGetBody(XmlDocument Doc)
 		{
 			XmlNode BodyNode = Doc.GetElementsByTagName("body").Item(0);
-			Fields.Clear();
+			// The file's values are gathered apart and take effect only once all of them pass.
+			List<string> NewFields = new List<string>();
+			uint NewCadence = Cadence;
 
 			foreach(XmlNode Node in BodyNode.ChildNodes)
 			{
 				switch(Node.Name)
 				{
 					case "cadence":
-						UInt32.TryParse(Node.InnerText, out Cadence);
+						UInt32.TryParse(Node.InnerText, out NewCadence);
 						break;
 					case "fields":
 						foreach(XmlNode FieldNode in Node.ChildNodes)
 						{
 							string FieldName = FieldNode.Attributes.GetNamedItem("name").Value;
 
-							if(Fields.Contains(FieldName))
+							if(NewFields.Contains(FieldName))
 							{
 								MessageBox.Show("Duplicate field entries were found in the specified file.  The file may be corrupt, and has not been loaded.  Please try a different file, or contact Northbeam Instruments for further assistance.",
 									"Log Configuration File",
@@ -285,7 +287,7 @@ namespace FL593
 
 							if(AllFields.ContainsKey(FieldName))
 							{
-								Fields.Add(FieldName);
+								NewFields.Add(FieldName);
 							}
 							else
 							{
@@ -303,13 +305,16 @@ namespace FL593
 				} /* switch */
 			} /* foreach */
 
-			if((Cadence < 100) || (Cadence > 10000))
+			if((NewCadence < 100) || (NewCadence > 10000))
 			{
-				MessageBox.Show(string.Format("The cadence specified in the file of {0} ms is invalid.  The cadence can be between 100 ms and 10 s.  Please try a different file, or contact Northbeam Instruments for further assistance.  The specified configuration has not been loaded.", Cadence),
+				MessageBox.Show(string.Format("The cadence specified in the file of {0} ms is invalid.  The cadence can be between 100 ms and 10 s.  Please try a different file, or contact Northbeam Instruments for further assistance.  The specified configuration has not been loaded.", NewCadence),
 					"Invalid Configuration", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
 
+			Fields.Clear();
+			Fields.AddRange(NewFields);
+			Cadence = NewCadence;
 			return true;
 		}
 
@@ -459,6 +464,11 @@ namespace FL593
 
 			try
 			{
+				// The values are checked as Open reads them back before the file is written.
+				XmlDocument Check = new XmlDocument();
+				Check.LoadXml(Doc.OuterXml);
+				if(!IoGetBody(Check))
+					return false;
 				Doc.Save(path);
 				RetVal = Open(path);
 			}

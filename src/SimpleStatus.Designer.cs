@@ -17,6 +17,11 @@ namespace FL593
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                m_FillBrush.Dispose();
+                m_ClearBrush.Dispose();
+            }
             base.Dispose(disposing);
         }
 

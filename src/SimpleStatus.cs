@@ -79,8 +79,9 @@ namespace FL593
         [Description("Forces a redraw of the control.")]
         protected void ForceRedraw() {
             // This paints synchronously with a new Graphics rather than queuing an Invalidate.
-            PaintEventArgs pea = new PaintEventArgs(this.CreateGraphics(), this.ClientRectangle);
-            this.OnPaint(pea);
+            using (Graphics g = this.CreateGraphics()) {
+                this.OnPaint(new PaintEventArgs(g, this.ClientRectangle));
+            }
         }
 
         /// <summary>

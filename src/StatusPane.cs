@@ -37,7 +37,9 @@ namespace FL593 {
 
         private void StatusPane_SystemColorsChanged(object sender, EventArgs e) {
             // Repaints the border at once so it takes the new MenuHighlight color.
-            this.OnPaint(new PaintEventArgs(this.CreateGraphics(), new Rectangle(0, 0, this.Width, this.Height)));
+            using (Graphics g = this.CreateGraphics()) {
+                this.OnPaint(new PaintEventArgs(g, new Rectangle(0, 0, this.Width, this.Height)));
+            }
         }
 
         /// <summary>

@@ -1,8 +1,9 @@
 // Stand-in for the maker's device library Wavelength.IO and the FL593 unit behind it: one
 // simulated FL593 held in memory, which answers each packet by opcode and channel as the unit
-// would. No USB, no device list, no files.
+// would. No USB, no device list, no files. Numbers travel with a dot, whatever the PC's locale.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Wavelength.IO
 {
@@ -143,7 +144,7 @@ namespace Wavelength.IO
             {
                 if (write) { return EndBadType; }
                 if ((chan < 1) || (chan > 2)) { return EndBadChannel; }
-                p.Data = (op >= OpFirstRaw) ? Raw(op, chan) : Monitor(op, chan).ToString();
+                p.Data = (op >= OpFirstRaw) ? Raw(op, chan) : Monitor(op, chan).ToString(CultureInfo.InvariantCulture);
                 return EndOk;
             }
             string[] values;
@@ -174,7 +175,7 @@ namespace Wavelength.IO
             {
                 if ((data != "0") && (data != "1")) { return EndBadData; }
             }
-            else if ((op != 6) && !double.TryParse(data, out num))
+            else if ((op != 6) && !double.TryParse(data, NumberStyles.Float, CultureInfo.InvariantCulture, out num))
             {
                 return EndBadData;
             }
@@ -211,7 +212,7 @@ namespace Wavelength.IO
 
         private double Number(uint op, uint chan)
         {
-            return double.Parse(m_Values[op][chan]);
+            return double.Parse(m_Values[op][chan], CultureInfo.InvariantCulture);
         }
 
         private bool OutputOn()

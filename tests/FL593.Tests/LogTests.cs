@@ -50,6 +50,26 @@ namespace FL593.Tests
         }
 
         [Fact]
+        public void LoggingWithNoFieldCheckedWritesEmptyLines()
+        {
+            string path = Unit.TempFile(".txt");
+            using (Unit u = new Unit())
+            {
+                u.ShowTab("DataLogTab");
+                u.Get<Label>("LogFile").Text = path;
+                foreach (ListViewItem item in u.Get<ListView>("LogFldList").Items)
+                {
+                    item.Checked = false;
+                }
+                u.Get<CheckBox>("LogEnableChk").Checked = true;
+                u.Tick();
+                u.Get<CheckBox>("LogEnableChk").Checked = false;
+            }
+            Assert.Equal("\r\n\r\n", File.ReadAllText(path));
+            File.Delete(path);
+        }
+
+        [Fact]
         public void ExistingLogFileIsOverwrittenAppendedOrLeftAlone()
         {
             string path = Unit.TempFile(".txt");
@@ -82,6 +102,13 @@ namespace FL593.Tests
                 }
                 Assert.False(enable.Checked);
                 Assert.True(u.Get<GroupBox>("LogFldGrp").Enabled);
+                Assert.Equal(2, Lines(path).Length);
+
+                using (new Dialogs())
+                {
+                    enable.Checked = true;
+                }
+                Assert.False(enable.Checked);
                 Assert.Equal(2, Lines(path).Length);
             }
             File.Delete(path);
@@ -213,10 +240,15 @@ namespace FL593.Tests
                 foreach (string text in broken)
                 {
                     File.WriteAllText(path, text);
-                    Assert.False(new LogConfigFile().Open(path));
+                    Assert.False(cfg.Open(path));
+                    Assert.Equal(250u, cfg.Cadence);
+                    Assert.Equal(5, cfg.Fields.Count);
                 }
+                File.WriteAllText(path, saved);
+                Assert.False(new LogConfigFile().Save(path));
             }
-            Assert.Equal(new[] { "Invalid Configuration", "Logging Configuration Error", "Log Configuration File", "File Format Version", "Data Logging Data Error" }, d.Captions);
+            Assert.Equal(new[] { "Invalid Configuration", "Logging Configuration Error", "Log Configuration File", "File Format Version", "Data Logging Data Error", "Invalid Configuration" }, d.Captions);
+            Assert.Equal(saved, File.ReadAllText(path));
             File.Delete(path);
         }
     }

@@ -75,9 +75,13 @@ namespace FL593.Tests
                 Assert.Equal(0.0, u.Dev.Channel1.Setpoint);
                 Assert.Equal("PD Current Set (µA)", u.Get<Label>("OpSet1Lbl").Text);
                 Assert.Equal("1000.0 µA", u.Get<Label>("OpSet1Max").Text);
+                Assert.False(u.Get<TextBox>("OpRpd1").Enabled);
+                u.Get<RadioButton>("OpChan2FBCP").PerformClick();
+                Assert.False(u.Get<TextBox>("OpRpd2").Enabled);
 
                 u.Get<RadioButton>("OpChan1FBCC").PerformClick();
                 Assert.False(u.Dev.Channel1.CPMode);
+                Assert.True(u.Get<TextBox>("OpRpd1").Enabled);
                 Assert.Equal("Constant Current", u.Status("FldMode1"));
             }
         }

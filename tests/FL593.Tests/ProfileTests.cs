@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -39,6 +40,44 @@ namespace FL593.Tests
                 Assert.Equal("Pump", u.Get<GroupBox>("OpChan2Grp").Text);
             }
             File.Delete(path);
+        }
+
+        [Fact]
+        public void UnitAndProfileFileTakeDotDecimalsUnderACommaLocale()
+        {
+            string path = Unit.TempFile(".devcnf");
+            CultureInfo before = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (Unit u = new Unit())
+                {
+                    using (new Dialogs())
+                    {
+                        u.Type("OpLim1Text", "40");
+                    }
+                    Assert.Equal(0.04, u.Dev.Channel1.Limit, 6);
+                    using (new Dialogs().On("Transfer Profile", Dialogs.Pick("ToFileRad"))
+                                        .On("Save Configuration To File", Dialogs.Choose(path)))
+                    {
+                        u.Get<Button>("OpSaveBtn").PerformClick();
+                    }
+                    Assert.Contains("\"limit\" value=\"0.04\"", File.ReadAllText(path));
+
+                    u.Type("OpLim1Text", "10");
+                    using (new Dialogs().On("Transfer Profile", Dialogs.Pick("FromFileRad"))
+                                        .On("Open Configuration File", Dialogs.Choose(path)))
+                    {
+                        u.Get<Button>("OpLoadBtn").PerformClick();
+                    }
+                    Assert.Equal(0.04, u.Dev.Channel1.Limit, 6);
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = before;
+                File.Delete(path);
+            }
         }
 
         [Fact]
