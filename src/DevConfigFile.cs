@@ -203,16 +203,16 @@ namespace FL593
             XmlNode Retval = Doc.CreateNode(TypeElement, "param", ConfigNS);
 
             // and our attributes
-            XmlAttribute Param = Doc.CreateAttribute("name");
-            XmlAttribute Value2 = Doc.CreateAttribute("value");
+            XmlAttribute NameAttr = Doc.CreateAttribute("name");
+            XmlAttribute ValueAttr = Doc.CreateAttribute("value");
 
             // then give it our values
-            Param.Value = Name;
-            Value2.Value = Value;
+            NameAttr.Value = Name;
+            ValueAttr.Value = Value;
 
             // and attach them to the node...
-            Retval.Attributes.Append(Param);
-            Retval.Attributes.Append(Value2);
+            Retval.Attributes.Append(NameAttr);
+            Retval.Attributes.Append(ValueAttr);
 
             // then give 'em the old RTN
             return Retval;
@@ -229,13 +229,13 @@ namespace FL593
             XmlNode Retval = Doc.CreateNode(TypeElement, "chan", ConfigNS);
 
             // create our num attribute
-            XmlAttribute Num2 = Doc.CreateAttribute("num");
+            XmlAttribute NumAttr = Doc.CreateAttribute("num");
 
             // and set its value
-            Num2.Value = Num;
+            NumAttr.Value = Num;
 
             // then attach it to the node
-            Retval.Attributes.Append(Num2);
+            Retval.Attributes.Append(NumAttr);
 
             // and report the results
             return Retval;
@@ -845,7 +845,7 @@ namespace FL593
 
             // create our temps
             XmlNode Temp;
-            XmlAttribute Temp3;
+            XmlAttribute IdAttr;
 
             // grab the modified time
             Modified = DateTime.Now;
@@ -893,13 +893,13 @@ namespace FL593
             }
 
             // create our device id attribute
-            Temp3 = DT.CreateAttribute("id");
+            IdAttr = DT.CreateAttribute("id");
 
             // give it our setting
-            Temp3.Value = "0x20";
+            IdAttr.Value = "0x20";
 
             // and attach it to the Class node
-            DevClass.Attributes.Append(Temp3);
+            DevClass.Attributes.Append(IdAttr);
 
             // append it to the body...
             Body.AppendChild(DevClass);

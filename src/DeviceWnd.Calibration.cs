@@ -172,7 +172,7 @@ namespace FL593
         {
             bool ret = false;
 
-            bool savemode = this.IoTimer.Enabled;
+            bool timerEnabled = this.IoTimer.Enabled;
             this.IoTimer.Enabled = false;
 
             try
@@ -230,7 +230,7 @@ namespace FL593
             }
 
             this.Dev.EnableErrorEvent = true;
-            this.IoTimer.Enabled = savemode;
+            this.IoTimer.Enabled = timerEnabled;
 
             return ret;
         }

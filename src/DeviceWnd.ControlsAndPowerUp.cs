@@ -17,13 +17,13 @@ namespace FL593
     {
         private void OpLim2Sld_Scroll(object sender, EventArgs e) {
             // The value is divided by the span and then Minimum is added. With Minimum 0, Maximum
-            // 100 and Value 50, ans is 0.5 and Limit2 becomes half of Lim2Max.
-            float scrapan = OpLim2Sld.Maximum - OpLim2Sld.Minimum;
-            float ans = (float)OpLim2Sld.Value / scrapan + (float)OpLim2Sld.Minimum;
+            // 100 and Value 50, scale is 0.5 and Limit2 becomes half of Lim2Max.
+            float span = OpLim2Sld.Maximum - OpLim2Sld.Minimum;
+            float scale = (float)OpLim2Sld.Value / span + (float)OpLim2Sld.Minimum;
             // The source tag is set before Limit2, so it is already in place when the new limit is
             // stored.
             Lim2Src = DataSourceEnum.Graphic;
-            Limit2 = ans * Lim2Max;
+            Limit2 = scale * Lim2Max;
         }
 
 
@@ -361,7 +361,7 @@ namespace FL593
         protected bool OpUIGetPowerUp() {
 
             // The timer's earlier state is saved so that every exit path can restore it exactly.
-            bool chkEnabled=IoTimer.Enabled;
+            bool timerEnabled=IoTimer.Enabled;
             bool restore = false;
             DevConfigFile restoreConfig=new DevConfigFile();
 
@@ -388,7 +388,7 @@ namespace FL593
                 DialogResult yon = MessageBox.Show(msg, "Power-up Profile", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (yon == DialogResult.No) {
                     Dev.TargetProfile = FLDevice.ProfileEnum.Operating;
-                    IoTimer.Enabled = chkEnabled;
+                    IoTimer.Enabled = timerEnabled;
                     return false;
                 }
                 // The current operating values are saved in amps, then the operating profile is
@@ -424,7 +424,7 @@ namespace FL593
                 OpUIFromStruct(restoreConfig, DataSourceEnum.File);
             }
 
-            IoTimer.Enabled = chkEnabled;
+            IoTimer.Enabled = timerEnabled;
             // Values are converted to mA for display, and only then is PuConfig marked current.
             PuConfig.ScaleToMA();
             PuConfig.IsUpToDate = true;

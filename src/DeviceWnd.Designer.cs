@@ -138,7 +138,7 @@ namespace FL593
             this.LogColDesc = new System.Windows.Forms.ColumnHeader();
             this.CalTab = new System.Windows.Forms.TabPage();
             this.CalChan2Grp = new System.Windows.Forms.GroupBox();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.CalRaw2Grp = new System.Windows.Forms.GroupBox();
             this.CalPmon2RawLbl = new System.Windows.Forms.Label();
             this.CalImon2RawLbl = new System.Windows.Forms.Label();
             this.CalLimit2RawLbl = new System.Windows.Forms.Label();
@@ -239,7 +239,7 @@ namespace FL593
             this.LogFldGrp.SuspendLayout();
             this.CalTab.SuspendLayout();
             this.CalChan2Grp.SuspendLayout();
-            this.groupBox2.SuspendLayout();
+            this.CalRaw2Grp.SuspendLayout();
             this.CalPmon2Grp.SuspendLayout();
             this.CalLimit2Grp.SuspendLayout();
             this.CalImon2Grp.SuspendLayout();
@@ -1589,7 +1589,7 @@ namespace FL593
             // 
             // CalChan2Grp
             // 
-            this.CalChan2Grp.Controls.Add(this.groupBox2);
+            this.CalChan2Grp.Controls.Add(this.CalRaw2Grp);
             this.CalChan2Grp.Controls.Add(this.CalPmon2Grp);
             this.CalChan2Grp.Controls.Add(this.CalLimit2Grp);
             this.CalChan2Grp.Controls.Add(this.CalImon2Grp);
@@ -1601,22 +1601,22 @@ namespace FL593
             this.CalChan2Grp.TabStop = false;
             this.CalChan2Grp.Text = "Channel 2 Calibration";
             // 
-            // groupBox2
+            // CalRaw2Grp
             // 
-            this.groupBox2.Controls.Add(this.CalPmon2RawLbl);
-            this.groupBox2.Controls.Add(this.CalImon2RawLbl);
-            this.groupBox2.Controls.Add(this.CalLimit2RawLbl);
-            this.groupBox2.Controls.Add(this.CalSet2RawLbl);
-            this.groupBox2.Controls.Add(this.CalPmon2Raw);
-            this.groupBox2.Controls.Add(this.CalImon2Raw);
-            this.groupBox2.Controls.Add(this.CalLimit2Raw);
-            this.groupBox2.Controls.Add(this.CalSet2Raw);
-            this.groupBox2.Location = new System.Drawing.Point(356, 19);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(164, 161);
-            this.groupBox2.TabIndex = 14;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Raw (Hardware) Values";
+            this.CalRaw2Grp.Controls.Add(this.CalPmon2RawLbl);
+            this.CalRaw2Grp.Controls.Add(this.CalImon2RawLbl);
+            this.CalRaw2Grp.Controls.Add(this.CalLimit2RawLbl);
+            this.CalRaw2Grp.Controls.Add(this.CalSet2RawLbl);
+            this.CalRaw2Grp.Controls.Add(this.CalPmon2Raw);
+            this.CalRaw2Grp.Controls.Add(this.CalImon2Raw);
+            this.CalRaw2Grp.Controls.Add(this.CalLimit2Raw);
+            this.CalRaw2Grp.Controls.Add(this.CalSet2Raw);
+            this.CalRaw2Grp.Location = new System.Drawing.Point(356, 19);
+            this.CalRaw2Grp.Name = "CalRaw2Grp";
+            this.CalRaw2Grp.Size = new System.Drawing.Size(164, 161);
+            this.CalRaw2Grp.TabIndex = 14;
+            this.CalRaw2Grp.TabStop = false;
+            this.CalRaw2Grp.Text = "Raw (Hardware) Values";
             // 
             // CalPmon2RawLbl
             // 
@@ -2311,8 +2311,8 @@ namespace FL593
             this.CalTab.ResumeLayout(false);
             this.CalTab.PerformLayout();
             this.CalChan2Grp.ResumeLayout(false);
-            this.groupBox2.ResumeLayout(false);
-            this.groupBox2.PerformLayout();
+            this.CalRaw2Grp.ResumeLayout(false);
+            this.CalRaw2Grp.PerformLayout();
             this.CalPmon2Grp.ResumeLayout(false);
             this.CalPmon2Grp.PerformLayout();
             this.CalLimit2Grp.ResumeLayout(false);
@@ -2914,7 +2914,7 @@ namespace FL593
         /// <summary>
         /// Group container for channel 2 raw calibration data
         /// </summary>
-        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.GroupBox CalRaw2Grp;
 
         /// <summary>
         /// Group container for channel 1 set calibration data

@@ -386,8 +386,8 @@ namespace FL593
         private void OpRpd1_Leave(object sender, EventArgs e)
         {
             double tmp;
-            double maxSpExp = 100.0;
-            bool MinIsExpZero = true;
+            double maxRpd = 100.0;
+            bool invalid = true;
 
             if (OpRpd1.Text.Trim().Length == 0)
                 OpRpd1.Text = "0.002";
@@ -396,20 +396,20 @@ namespace FL593
                 if (CPMode1)
                 {
                     double maxSp = 1000 / tmp;
-                    maxSpExp = 1000 / Set1;
+                    maxRpd = 1000 / Set1;
                     if (Set1 <= maxSp)
                     {
-                        MinIsExpZero = false;
+                        invalid = false;
                     }
                 }
                 else
                 {
-                    MinIsExpZero = false;
+                    invalid = false;
                 }
             }
-            if (MinIsExpZero)
+            if (invalid)
             {
-                string warnstr = String.Format("The specified value for the channel 1 photodiode feedback resistor is invalid.  Please enter a value between 0.002 and {0}.", maxSpExp);
+                string warnstr = String.Format("The specified value for the channel 1 photodiode feedback resistor is invalid.  Please enter a value between 0.002 and {0}.", maxRpd);
                 MessageBox.Show(warnstr, "Rpd Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 OpRpd1.Text = Rpd1.ToString();
                 OpRpd1.Focus();
@@ -454,8 +454,8 @@ namespace FL593
         private void OpRpd2_Leave(object sender, EventArgs e)
         {
             double tmp;
-            double maxSpExp = 100.0;
-            bool MinIsExpZero = true;
+            double maxRpd = 100.0;
+            bool invalid = true;
 
             if (OpRpd2.Text.Trim().Length == 0)
                 OpRpd2.Text = "0.002";
@@ -464,20 +464,20 @@ namespace FL593
                 if (CPMode2)
                 {
                     double maxSp = 1000 / tmp;
-                    maxSpExp = 1000 / Set2;
+                    maxRpd = 1000 / Set2;
                     if (Set2 <= maxSp)
                     {
-                        MinIsExpZero = false;
+                        invalid = false;
                     }
                 }
                 else
                 {
-                    MinIsExpZero = false;
+                    invalid = false;
                 }
             }
-            if (MinIsExpZero)
+            if (invalid)
             {
-                string warnstr = String.Format("The specified value for the channel 2 photodiode feedback resistor is invalid.  Please enter a value between 0.002 and {0}.", maxSpExp);
+                string warnstr = String.Format("The specified value for the channel 2 photodiode feedback resistor is invalid.  Please enter a value between 0.002 and {0}.", maxRpd);
                 MessageBox.Show(warnstr, "Rpd Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 OpRpd2.Text = Rpd2.ToString();
                 OpRpd2.Focus();
@@ -761,9 +761,9 @@ namespace FL593
 
         public bool LogApplySettings()
         {
-            bool toggleTimer;
+            bool timerEnabled;
 
-            toggleTimer = IoTimer.Enabled;
+            timerEnabled = IoTimer.Enabled;
             IoTimer.Enabled = false;
             LogFldList.Items.Clear();
             LogLoading = true;
@@ -784,7 +784,7 @@ namespace FL593
             LogFldList.SelectedIndices.Add(0);
             LogCadence.Text = LogConfig.Cadence.ToString();
             IoTimer.Interval = (int)LogConfig.Cadence;
-            IoTimer.Enabled = toggleTimer;
+            IoTimer.Enabled = timerEnabled;
             return true;
         }
 
@@ -792,11 +792,11 @@ namespace FL593
         protected ListViewItem LogCreateFldItem(string FldStr)
         {
             ListViewItem lvi = new ListViewItem();
-            LogFieldTempl tmp1;
-            LogConfig.AllFields.TryGetValue(FldStr, out tmp1);
+            LogFieldTempl templ;
+            LogConfig.AllFields.TryGetValue(FldStr, out templ);
             lvi.ImageKey = FldStr;
-            lvi.Text = tmp1.DisplayName;
-            lvi.SubItems.Add(new ListViewItem.ListViewSubItem(lvi, tmp1.Description));
+            lvi.Text = templ.DisplayName;
+            lvi.SubItems.Add(new ListViewItem.ListViewSubItem(lvi, templ.Description));
             LogFldList.Items.Add(lvi);
             return lvi;
         }
@@ -835,7 +835,7 @@ namespace FL593
         {
             uint tmp;
             bool ValFlag = false;
-            bool toggleTimer = IoTimer.Enabled;
+            bool timerEnabled = IoTimer.Enabled;
 
             if (LogCadence.Text.Trim().Length == 0)
                 LogCadence.Text = "0";
@@ -856,7 +856,7 @@ namespace FL593
             IoTimer.Enabled = false;
             IoTimer.Interval = (int)tmp;
             LogConfig.Cadence = tmp;
-            IoTimer.Enabled = toggleTimer;
+            IoTimer.Enabled = timerEnabled;
         }
         private void LogEnableChk_CheckedChanged(object sender, EventArgs e)
         {

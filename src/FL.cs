@@ -178,7 +178,7 @@ public string QueryDev(uint cmdcode, uint chan, Wavelength.IO.Packet.OpTypeEnum 
 
     // Create a packet to represent the operation
     Wavelength.IO.Packet p = new Wavelength.IO.Packet();
-    bool wR = false;
+    bool responded = false;
     LastWin32Error = 0;
 
     // Perform the rest of the static initialization
@@ -198,10 +198,10 @@ public string QueryDev(uint cmdcode, uint chan, Wavelength.IO.Packet.OpTypeEnum 
         }
 
         // Perform the IO operation
-        wR = base.Query(p);
+        responded = base.Query(p);
 
         // If the operation completed successfully, return the data
-        if ((wR) && (p.EndCode == 0))
+        if ((responded) && (p.EndCode == 0))
         {
             return p.Data;
         }
@@ -216,7 +216,7 @@ public string QueryDev(uint cmdcode, uint chan, Wavelength.IO.Packet.OpTypeEnum 
             string opmsg;
 
             // First check that we received a response from the device
-            if (!wR)
+            if (!responded)
             {
                 int hr;
                 hr = System.Runtime.InteropServices.Marshal.GetHRForLastWin32Error();

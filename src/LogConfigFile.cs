@@ -10,7 +10,7 @@ namespace FL593
 	public class LogConfigFile
 	{
 		// schema and file information
-		protected const string SchemaPath = "http://www.soldanor.com/schema/logcnf/1.0";
+		protected const string ConfigNS = "http://www.soldanor.com/schema/logcnf/1.0";
 		protected const string FileFilter = "Data Logging Configuration (*.logcnf)|*.logcnf||";
 		protected const string FileExt = ".logcnf";
 		protected const string FileFormat = "1.0";
@@ -34,7 +34,7 @@ namespace FL593
 			AllFields = new Dictionary<string, LogFieldTempl>();
 
 			Schema = new XmlSchemaSet();
-			Schema.Add(SchemaPath, new XmlTextReader(new StringReader(Properties.Resources.logcnf_1_0)));
+			Schema.Add(ConfigNS, new XmlTextReader(new StringReader(Properties.Resources.logcnf_1_0)));
 			Schema.Compile();
 
 			AllFields.Add("datetime",
@@ -143,7 +143,7 @@ namespace FL593
 			 "element to the specified value.")]
 		protected XmlNode IoMakeNode(XmlDocument Doc, string name, string value)
 		{
-			XmlNode Node = Doc.CreateNode(XmlNodeType.Element, name, SchemaPath);
+			XmlNode Node = Doc.CreateNode(XmlNodeType.Element, name, ConfigNS);
 			Node.InnerText = value;
 			return Node;
 		}

@@ -150,13 +150,13 @@ namespace FL593
             // This is the usable bar height between the two tick margins. With Height 71 and
             // TickOffset 13, it is 45.
             float height = Height - TickOffset * 2;
-            // i is the empty height from the top. For level 0.4, i = 0.6 × 45 = 27, so the fill
+            // empty is the unfilled height from the top. For level 0.4, empty = 0.6 × 45 = 27, so the fill
             // starts at y = 40 with height 18, and the clear part spans y = 13 with height 27.
-            float i = (1 - m_NewValue) * height;
-            r = new RectangleF(x, i + TickOffset, LineWidth, height - i);
+            float empty = (1 - m_NewValue) * height;
+            r = new RectangleF(x, empty + TickOffset, LineWidth, height - empty);
             b = m_FillBrush;
             e.Graphics.FillRectangle(b, r);
-            r = new RectangleF(x,TickOffset , LineWidth, i);
+            r = new RectangleF(x,TickOffset , LineWidth, empty);
             b = m_ClearBrush;
             e.Graphics.FillRectangle(b, r);
 
