@@ -140,26 +140,26 @@ namespace FL593
             //
             // Channel 1
             //
-            if (this.CalIsNumValid(this.CalSet1M, 0.0, 2.0, out d.Set1M, "Channel 1 Setpoint Slope") &&
+            if (this.CalIsNumValid(this.CalSet1M, DeviceWnd.MMIN, DeviceWnd.MMAX, out d.Set1M, "Channel 1 Setpoint Slope") &&
                 this.CalIsNumValid(this.CalSet1B, DeviceWnd.BMIN, DeviceWnd.BMAX, out d.Set1B, "Channel 1 Setpoint Offset") &&
-                this.CalIsNumValid(this.CalLimit1M, 0.0, 2.0, out d.Lim1M, "Channel 1 Limit Slope") &&
+                this.CalIsNumValid(this.CalLimit1M, DeviceWnd.MMIN, DeviceWnd.MMAX, out d.Lim1M, "Channel 1 Limit Slope") &&
                 this.CalIsNumValid(this.CalLimit1B, DeviceWnd.BMIN, DeviceWnd.BMAX, out d.Lim1B, "Channel 1 Limit Offset") &&
-                this.CalIsNumValid(this.CalImon1M, 0.0, 2.0, out d.Imon1M, "Channel 1 Current Monitor Slope") &&
+                this.CalIsNumValid(this.CalImon1M, DeviceWnd.MMIN, DeviceWnd.MMAX, out d.Imon1M, "Channel 1 Current Monitor Slope") &&
                 this.CalIsNumValid(this.CalImon1B, DeviceWnd.BMIN, DeviceWnd.BMAX, out d.Imon1B, "Channel 1 Current Monitor Offset") &&
-                this.CalIsNumValid(this.CalPmon1M, 0.0, 2.0, out d.Pmon1M, "Channel 1 Power Monitor Slope") &&
+                this.CalIsNumValid(this.CalPmon1M, DeviceWnd.MMIN, DeviceWnd.MMAX, out d.Pmon1M, "Channel 1 Power Monitor Slope") &&
                 this.CalIsNumValid(this.CalPmon1B, DeviceWnd.BMIN, DeviceWnd.BMAX, out d.Pmon1B, "Channel 1 Power Monitor Offset") &&
 
             //
             // Channel 2
             //
 
-                this.CalIsNumValid(this.CalSet2M, 0.0, 2.0, out d.Set2M, "Channel 2 Setpoint Slope") &&
+                this.CalIsNumValid(this.CalSet2M, DeviceWnd.MMIN, DeviceWnd.MMAX, out d.Set2M, "Channel 2 Setpoint Slope") &&
                 this.CalIsNumValid(this.CalSet2B, DeviceWnd.BMIN, DeviceWnd.BMAX, out d.Set2B, "Channel 2 Setpoint Offset") &&
-                this.CalIsNumValid(this.CalLimit2M, 0.0, 2.0, out d.Lim2M, "Channel 2 Limit Slope") &&
+                this.CalIsNumValid(this.CalLimit2M, DeviceWnd.MMIN, DeviceWnd.MMAX, out d.Lim2M, "Channel 2 Limit Slope") &&
                 this.CalIsNumValid(this.CalLimit2B, DeviceWnd.BMIN, DeviceWnd.BMAX, out d.Lim2B, "Channel 2 Limit Offset") &&
-                this.CalIsNumValid(this.CalImon2M, 0.0, 2.0, out d.Imon2M, "Channel 2 Current Monitor Slope") &&
+                this.CalIsNumValid(this.CalImon2M, DeviceWnd.MMIN, DeviceWnd.MMAX, out d.Imon2M, "Channel 2 Current Monitor Slope") &&
                 this.CalIsNumValid(this.CalImon2B, DeviceWnd.BMIN, DeviceWnd.BMAX, out d.Imon2B, "Channel 2 Current Monitor Offset") &&
-                this.CalIsNumValid(this.CalPmon2M, 0.0, 2.0, out d.Pmon2M, "Channel 2 Power Monitor Slope") &&
+                this.CalIsNumValid(this.CalPmon2M, DeviceWnd.MMIN, DeviceWnd.MMAX, out d.Pmon2M, "Channel 2 Power Monitor Slope") &&
                 this.CalIsNumValid(this.CalPmon2B, DeviceWnd.BMIN, DeviceWnd.BMAX, out d.Pmon2B, "Channel 2 Power Monitor Offset"))
             {
                 ret = true;

@@ -10,11 +10,7 @@ namespace FL593
 {
     public partial class DeviceWnd : Form
     {
-        private const uint TrackingEnableOpCode = 20;
         private const uint DeviceTimeoutEndCode = 6;
-        private const uint HResultDeviceNotConnected = 0x8007048F;
-        private const uint HResultGenFailure = 0x8007001F;
-        private const uint HResultBusy = 0x800700AA;
 
         //Properties:
         protected bool Tracking
@@ -225,7 +221,7 @@ namespace FL593
         {
             bool wasClosing = IsClosing;
             //check if IO error was reported because mode was changed while we are in cal mode:
-            if ( (CalMode == true) && (Pkt.OpCode == TrackingEnableOpCode) )
+            if ( (CalMode == true) && (Pkt.OpCode == (uint)FLDevice.DevCodeEnum.DevTrack) )
             {
                 MessageBox.Show(@"Tracking mode cannot be changed while in calibration mode.", "Calibration Mode", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
@@ -237,7 +233,7 @@ namespace FL593
                 Close();
                 return;
             }
-            if ((Dev.LastWin32Error == HResultDeviceNotConnected) || (Dev.LastWin32Error == HResultGenFailure) || (Dev.LastWin32Error == HResultBusy))
+            if ((Dev.LastWin32Error == FLDevice.ERROR_DEVICE_NOT_CONNECTED) || (Dev.LastWin32Error == FLDevice.ERROR_GEN_FAILURE) || (Dev.LastWin32Error == FLDevice.ERROR_BUSY))
                 MessageBox.Show("The device has been disconnected from the computer.  The device's window will now close.", "Device IO Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             else if (Pkt.EndCode == DeviceTimeoutEndCode)
                 MessageBox.Show("The device was unable to complete the save operation " + 

@@ -57,8 +57,8 @@ namespace FL593
                 this.LoadGrp.Enabled = false;
                 this.FromFileRad.Enabled = false;
                 this.FromDevRad.Enabled = false;
-                this.DescTitle.Text = "Save Configuration Profile";
-                this.DescBody.Text = "Select this option to save the active data in the user interface to the power-up profile for the device, or to a file.  Saving the configuration to a file allows the configuration to be stored and reloaded at a later time either for this or a different device.  Saving to the power-up profile allows customization of the device's automatic behavior when the device is powered up.";
+                this.DescTitle.Text = SaveTitleStr;
+                this.DescBody.Text = SaveDescStr;
                 this.XferAction = ActionEnum.ActionSave;
                 if (this.ToFileRad.Checked)
                 {
@@ -80,8 +80,8 @@ namespace FL593
                 this.LoadGrp.Enabled = true;
                 this.FromFileRad.Enabled = true;
                 this.FromDevRad.Enabled = true;
-                this.DescTitle.Text = "Load Configuration Profile";
-                this.DescBody.Text = "Select this option to load a configuration profile into the active tab from either a file or from the power-up profile settings stored in the device.  Loading from a file allows a configuration previously saved to be applied to this unit.  Loading from the power-up profile allows the user to revert the device's configuration to its power-up settings, overriding any changes that have been made to the operating profile since power-up.";
+                this.DescTitle.Text = LoadTitleStr;
+                this.DescBody.Text = LoadDescStr;
                 this.XferAction = ActionEnum.ActionLoad;
                 if (this.FromFileRad.Checked)
                 {
