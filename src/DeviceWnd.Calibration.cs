@@ -88,8 +88,7 @@ namespace FL593
 
         protected void CalUIEnable(bool en)
         {
-            bool mode = !en;
-            this.OpLoadBtn.Enabled = mode;
+            this.OpLoadBtn.Enabled = !en;
             this.CalSave.Enabled = en;
             this.CalCancel.Enabled = en;
             this.CalSet1M.Enabled = en; 

@@ -19,7 +19,7 @@ namespace FL593
             // The value is divided by the span and then Minimum is added. With Minimum 0, Maximum
             // 100 and Value 50, scale is 0.5 and Limit2 becomes half of Lim2Max.
             float span = OpLim2Sld.Maximum - OpLim2Sld.Minimum;
-            float scale = (float)OpLim2Sld.Value / span + (float)OpLim2Sld.Minimum;
+            float scale = OpLim2Sld.Value / span + OpLim2Sld.Minimum;
             // The source tag is set before Limit2, so it is already in place when the new limit is
             // stored.
             Lim2Src = DataSourceEnum.Graphic;
@@ -381,8 +381,7 @@ namespace FL593
             // the message, channel 2's power-up data cannot be retrieved in that combination.
             restore = (Tracking == true && PuConfig.Track == false);
             if (restore) {
-                string msg = "";
-                msg = "The operating profile is currently in parallel mode, however the power-up profile is in independent mode, thus the power-up configuration data for channel 2 cannot be retrieved.  Would you like to allow  a one-time, temporary reconfiguration of the load so that the channel 2 data can be retrieved?\n\n";
+                string msg = "The operating profile is currently in parallel mode, however the power-up profile is in independent mode, thus the power-up configuration data for channel 2 cannot be retrieved.  Would you like to allow  a one-time, temporary reconfiguration of the load so that the channel 2 data can be retrieved?\n\n";
                 msg += "If so, the output will be temporarily disabled and the tracking configuration will be changed to make channel 2 accessible.  Once channel 2 data has been retrieved, the load will be re-enabled with the operating profile configuration.\n\n";
                 msg += "If not, the power-up configuration information will not be displayed in the power-up profile tab.  Note that cycling power on the FL593 will revert to the power-up configuration not the current operating profile.";
                 DialogResult yon = MessageBox.Show(msg, "Power-up Profile", MessageBoxButtons.YesNo, MessageBoxIcon.Question);

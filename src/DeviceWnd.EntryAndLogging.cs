@@ -101,8 +101,7 @@ namespace FL593
                 return m_DevName;
             }
         }
-        protected string LogDefaultConfig = "" +
-            @"\conf\default.logcnf";
+        protected string LogDefaultConfig = @"\conf\default.logcnf";
 
         //Constructors and Init:
         public DeviceWnd()
@@ -958,7 +957,7 @@ namespace FL593
         private void OpLim1Sld_Scroll(object sender, EventArgs e)
         {
             float delta = OpLim1Sld.Maximum - OpLim1Sld.Minimum;
-            float scale = (float)OpLim1Sld.Value / delta + (float)OpLim1Sld.Minimum; 
+            float scale = OpLim1Sld.Value / delta + OpLim1Sld.Minimum; 
             Lim1Src = DataSourceEnum.Graphic;
             Limit1 = Lim1Max * scale;
         }

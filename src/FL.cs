@@ -224,7 +224,7 @@ public string QueryDev(uint cmdcode, uint chan, Wavelength.IO.Packet.OpTypeEnum 
 
                 err = string.Format("System error 0x{0:X8} occurred while performing the IO operation.", hr);
                 // Throw the exception
-                throw new System.IO.IOException(err, unchecked((int)hr));
+                throw new System.IO.IOException(err, hr);
             }
 
             // Then process the information contained in the end code

@@ -93,7 +93,7 @@ namespace FL593
             set {
                 // A call is skipped when the clamped level equals the last painted one. For
                 // example, 1.7 becomes 1, and setting 1 again after it is drawn does nothing.
-                m_NewValue = (float) Math.Max(0, Math.Min(1, value)); ;
+                m_NewValue = Math.Max(0, Math.Min(1, value));
                 if (m_NewValue != m_Value) {
                     ForceRedraw();
                 }
@@ -132,7 +132,7 @@ namespace FL593
         /// Paints the control
         /// </summary>
         private void SimpleStatus_Paint(object sender, PaintEventArgs e) {
-            RectangleF r; Brush b;
+            RectangleF r;
             float x=0;
             switch (Align) {
                 case HorizontalAlignment.Left:
@@ -154,11 +154,9 @@ namespace FL593
             // starts at y = 40 with height 18, and the clear part spans y = 13 with height 27.
             float empty = (1 - m_NewValue) * height;
             r = new RectangleF(x, empty + TickOffset, LineWidth, height - empty);
-            b = m_FillBrush;
-            e.Graphics.FillRectangle(b, r);
+            e.Graphics.FillRectangle(m_FillBrush, r);
             r = new RectangleF(x,TickOffset , LineWidth, empty);
-            b = m_ClearBrush;
-            e.Graphics.FillRectangle(b, r);
+            e.Graphics.FillRectangle(m_ClearBrush, r);
 
 
             // Value's setter compares against m_Value, so it must be recorded only once the level
