@@ -17,7 +17,7 @@ namespace FL593
         protected bool m_Busy;
         protected bool m_CalMode;
 
-        #endregion From FL593
+        #endregion protected data members
 
         #region Constructor(s)
 
@@ -157,6 +157,6 @@ namespace FL593
             protected set { this.m_CalMode = value; }
         }
 
-        #endregion Properties
+        #endregion public properties
     }
 }

@@ -172,7 +172,7 @@ namespace FL593
 		/// This method performs one-time UI initializations to set the UI up with properly sited controls and default
 		/// views.
 		/// </summary>
-		#region OpUIInit - performs setup of UI at time the form is loaded.
+		#region InitUIOp - performs setup of UI at time the form is loaded.
 		protected void InitUIOp()
 		{
 			SetTitle(Dev.DeviceInfo.Description, Dev.DeviceInfo.SerialNumber);
@@ -182,12 +182,12 @@ namespace FL593
 			OpServiceChk.Checked = false;
 			OpUIGetDeviceSettings();
 		}
-		#endregion OpUIInit - performs setup of UI at time the form is loaded.
+		#endregion InitUIOp - performs setup of UI at time the form is loaded.
 
 		/// <summary>
 		/// This method polls all of the persistent States from the device and displays them to the user.
 		/// </summary>
-		#region OpUIGetDevice
+		#region OpUIGetDeviceSettings
 		[Description("Retrieve device operational data and apply it to the user interface.")]
 		protected void OpUIGetDeviceSettings()
 		{
@@ -212,7 +212,7 @@ namespace FL593
 			}
 			IoTimer.Enabled = timerEnabled;		// re-enable it.
 		}
-		#endregion OpUIGetDevice
+		#endregion OpUIGetDeviceSettings
 		
 		/// <summary>
 		/// This method retrieves the current status flags, checks all of the alarm conditions, and performs the 
@@ -328,12 +328,12 @@ namespace FL593
 		}
 
 		/// <summary>
-		/// Stuffs the UI elements with data taken from a config structure.  An m_DataSourceEnum that is passed with
+		/// Stuffs the UI elements with data taken from a config structure.  A DataSourceEnum that is passed with
 		/// the same value every call must be provided so the routine can ignore notifications to apply settings to the
 		/// device more than once.
 		/// </summary>
 		/// <param name="Cfg">The test profile container to fetch data from.</param>
-		/// <param name="Src">The calling code should specify the m_DataSourceEnum to avoid the setting routines from
+		/// <param name="Src">The calling code should specify the DataSourceEnum to avoid the setting routines from
 		/// trying to set settings that are already set.</param>
 		/// <returns></returns>
 		protected bool OpUIFromStruct(DevConfigFile Cfg, DataSourceEnum Src)
