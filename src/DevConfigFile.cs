@@ -263,10 +263,10 @@ namespace FL593
             }
 
             // grab the entry here
-            XmlNode NList = List.Item(0);
+            XmlNode HeadNode = List.Item(0);
 
             // check all of it's children...
-            foreach (XmlNode i in NList.ChildNodes)
+            foreach (XmlNode i in HeadNode.ChildNodes)
             {
                 // check the named entries
                 if (i.Name == "format")
